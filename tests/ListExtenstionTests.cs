@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using SyvaTia.Collections.Generic.Extension.List;
+using Xunit;
+
+public class ListExtenstionTests
+{
+    [Fact]
+    public void QuickSortOrdersByFirstComparisonThenBySecond()
+    {
+        var list = new List<(int, string)> { (2, "b"), (1, "z"), (3, "a"), (2, "a"), (1, "y") };
+        list.QuickSort((x, y) => x.Item1.CompareTo(y.Item1), (x, y) => string.CompareOrdinal(x.Item2, y.Item2));
+        Assert.Equal(new List<(int, string)> { (1, "y"), (1, "z"), (2, "a"), (2, "b"), (3, "a") }, list);
+    }
+
+    [Fact]
+    public void QuickSortLeavesEmptyAndOneItemListsUnchanged()
+    {
+        var lists = new[] { new List<int>(), new List<int> { 5 } };
+        foreach (var list in lists)
+            list.QuickSort((x, y) => x.CompareTo(y));
+        Assert.Equal(new[] { new List<int>(), new List<int> { 5 } }, lists);
+    }
+}
