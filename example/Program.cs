@@ -10,9 +10,8 @@ Console.WriteLine(string.Join(", ", players));
 
 var ship = new GameObject();
 ship.SavedDOMove(new Vector3(4, 0, 2), 1);
-ship.SavedDORotation(new Vector3(0, 90, 0), 1);
 for (var frame = 1; frame <= 4; frame++)
 {
     DOTween.ManualUpdate(0.25f, 0.25f);
-    Console.WriteLine($"frame {frame}: position {ship.transform.position} rotation {ship.transform.rotation.eulerAngles}");
+    Console.WriteLine($"frame {frame}: position {ship.transform.position}");
 }

@@ -32,7 +32,7 @@ namespace UnityEngine
         public Vector3 position { get; set; }
         public Vector3 localPosition { get => position; set => position = value; }
         public Vector3 localScale { get; set; } = new Vector3(1, 1, 1);
-        public Quaternion rotation { get; set; } = Quaternion.identity;
+        public Quaternion rotation { get; set; }
         public Quaternion localRotation { get => rotation; set => rotation = value; }
     }
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using SyvaTia.Collections.Generic.Extension.List;
 using Xunit;
 
@@ -13,11 +14,14 @@ public class ListExtenstionTests
     }
 
     [Fact]
-    public void QuickSortLeavesEmptyAndOneItemListsUnchanged()
+    public void QuickSortLeavesSortedListsUnchanged()
     {
-        var lists = new[] { new List<int>(), new List<int> { 5 } };
+        var lists = new[] { new List<int>(), new List<int> { 5 }, Enumerable.Range(0, 1000).ToList(), Enumerable.Repeat(5, 1000).ToList() };
+        var sorted = lists.Select(list => list.ToList()).ToArray();
+        var compared = 0;
         foreach (var list in lists)
-            list.QuickSort((x, y) => x.CompareTo(y));
-        Assert.Equal(new[] { new List<int>(), new List<int> { 5 } }, lists);
+            list.QuickSort((x, y) => { compared++; return x.CompareTo(y); });
+        Assert.Equal(sorted, lists);
+        Assert.InRange(compared, 0, 40000);
     }
 }
